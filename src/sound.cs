@@ -14,12 +14,8 @@ public class sound : UnityEngine.MonoBehaviour
 	
 	public void OnTriggerExit( UnityEngine.Collider other)
 	{
-		bool hasPointed;
-		hasPointed = true;
 		UnityEngine.Debug.Log("The trigger fired");
-		// hasPointed is always true, so the sound plays only if an enter came since playPoint last
-		// cleared isPoint.
-		if (this.isPoint == hasPointed)
+		if (this.isPoint)
 		{
 			this.playPoint();
 		}
